@@ -3,6 +3,7 @@ using UnityEngine;
 
 [Serializable]
 public partial class MoveY : MonoBehaviour {
+	public int speed;
 	public MoveY() {
 	}
 
