@@ -4,8 +4,6 @@ using UnityEngine;
 [Serializable]
 public partial class MoveY : MonoBehaviour {
 	public int speed;
-	public MoveY() {
-	}
 
 	public virtual void OnEnable() {
 		// Resets local Y on every enable, so a re-enabled element never resumes mid-scroll.
