@@ -18,7 +18,7 @@ public partial class MoveY : MonoBehaviour {
 	public virtual void Update() {
 		// Movement is applied in world space but the wrap test uses local space, so speed units
 		// and the 1080 limit only line up when the parent has no scale or offset.
-		double num = this.transform.position.y + (double)(this.speed * 90) * (double)UnityEngine.Time.deltaTime;
+		double num = this.transform.position.y + this.speed * 90 * (double)Time.deltaTime;
 		Vector3 vector = this.transform.position;
 		float num2;
 		vector.y = num2 = (float)num;
